@@ -1,5 +1,3 @@
-using System;
-
 namespace Eleon.Pda
 {
     /// <summary>
